@@ -31,9 +31,9 @@ namespace Com.Garravik.MES.App
             return _remotingProxy.GetDataTable(sql);
         }
 
-        public string GetOnePartIDByPartNo(string part_Id)
+        public string GetOnePartIDByPartNo(string partNo)
         {
-            string sql = "select part_id from sys_part where part_no='" + (part_Id ?? "").Replace("'", "''") + "' order by part_id";
+            string sql = "select part_id from sys_part where part_no='" + (partNo ?? "").Replace("'", "''") + "' order by part_id";
             object o = _remotingProxy.GetScalar(sql);
             if (o == null)
                 return "";
