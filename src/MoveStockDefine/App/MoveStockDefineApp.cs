@@ -58,9 +58,7 @@ namespace Com.Garravik.MES.App
                             "(select default_box_qty from sys_part as pp where pp.part_id = s.part_id) as   DefQty," +
                             "(select locate_type from sys_locate as l where l.locate_id = s.locate_id) as locateType " +
                             "from sys_ht_stock as s where s.status<>'A' and 1=1 " + strWhere + " order by carton_no,create_ymd,create_hms";
-            DataTable dt = _remotingProxy.GetDataTable(strsql);
-
-            return dt;
+            return _remotingProxy.GetDataTable(strsql);
         }
 
 
